@@ -1,3 +1,4 @@
+extern alias NewStudio;
 extern alias OldStudio;
 
 using System;
@@ -13,6 +14,7 @@ public class StudioTests
 {
     [Theory]
     [InlineData(typeof(OldStudio::CSStudio6Lib.CSStudio6Class))]
+    [InlineData(typeof(NewStudio::CSStudio6Lib.CSStudio6Class))]
     public void StudioClassCarriesTheDispIdsOfItsContractAndIsTheCoClassOfCSStudio6(Type studioClass)
     {
         var contract = studioClass.GetInterface("ICSStudio6");
@@ -29,6 +31,7 @@ public class StudioTests
 
     [Theory]
     [InlineData(typeof(OldStudio::CSStudio6Lib.CSStudio6Class))]
+    [InlineData(typeof(NewStudio::CSStudio6Lib.CSStudio6Class))]
     public void NoTwoMembersOfAStudioClassShareADispId(Type studioClass)
     {
         var ids = studioClass.GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly).Select(DispId).ToList();

@@ -83,7 +83,7 @@ namespace CSStudio6Lib
         public virtual extern bool SetEisFilter(int nHigh, int nMid, int nLow);
 
         [MethodImpl(MethodImplOptions.InternalCall), DispId(19)]
-        public virtual extern bool GetOcpValue(out double ocpValue);
+        public virtual extern bool GetOcpValue(out float ocpValue);
 
         [MethodImpl(MethodImplOptions.InternalCall), DispId(20)]
         public virtual extern bool SetOcpParams(float fTestTime, float fFreq);
