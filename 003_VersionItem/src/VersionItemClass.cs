@@ -90,7 +90,7 @@ namespace VersionItem
 
 
         /// <summary>
-        /// 版本混识符
+        /// 版本标识符
         /// </summary>
         [DisplayName("标识符")]
         public string VersionGUID
